@@ -1,0 +1,47 @@
+using System.Diagnostics;
+using System.Reflection;
+using Xunit;
+
+namespace VDPTCloser.Tests;
+
+// One class, so the tests run one after another: each ends processes by name.
+public class JobTests
+{
+    static readonly string AppDir = typeof(JobTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "AppDir").Value!;
+
+    // A running process of that name: a copy of sleep.
+    static Process StartNamed(string name)
+    {
+        string path = Path.Combine(Directory.CreateTempSubdirectory().FullName, name);
+        File.Copy("/bin/sleep", path);
+        return Process.Start(path, "300");
+    }
+
+    // Starts VDPTCloser.exe under mono as the README's start command does.
+    static Process StartApp(params string[] args)
+    {
+        var start = new ProcessStartInfo("mono") { RedirectStandardOutput = true, RedirectStandardError = true };
+        start.ArgumentList.Add(Path.Combine(AppDir, "VDPTCloser.exe"));
+        foreach (string arg in args) start.ArgumentList.Add(arg);
+        start.Environment["MONO_IOMAP"] = "all";
+        return Process.Start(start)!;
+    }
+
+    [Theory]
+    [InlineData]
+    [InlineData("other")]
+    public void WithoutAlwstartEndsAtOnceAndEndsNothing(params string[] args)
+    {
+        using Process videoPaint = StartNamed("VideoPaint.exe");
+        try
+        {
+            using Process app = StartApp(args);
+            Assert.True(app.WaitForExit(30000), "VDPTCloser did not end by itself");
+            Assert.False(videoPaint.HasExited);
+        }
+        finally
+        {
+            videoPaint.Kill();
+        }
+    }
+}

@@ -8,6 +8,7 @@ namespace VDPTCloser.Tests;
 public class JobTests
 {
     static readonly string AppDir = typeof(JobTests).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().Single(a => a.Key == "AppDir").Value!;
+    static readonly string Log = Path.Combine(AppDir, "eventlogsmgr.log");
 
     // A running process of that name: a copy of sleep.
     static Process StartNamed(string name)
@@ -17,14 +18,36 @@ public class JobTests
         return Process.Start(path, "300");
     }
 
-    // Starts VDPTCloser.exe under mono as the README's start command does.
+    // Starts VDPTCloser.exe under mono as the README's start command does, with stubs/ on PATH.
     static Process StartApp(params string[] args)
     {
         var start = new ProcessStartInfo("mono") { RedirectStandardOutput = true, RedirectStandardError = true };
         start.ArgumentList.Add(Path.Combine(AppDir, "VDPTCloser.exe"));
         foreach (string arg in args) start.ArgumentList.Add(arg);
         start.Environment["MONO_IOMAP"] = "all";
+        start.Environment["PATH"] = Path.GetFullPath(Path.Combine(AppDir, "../../../../stubs")) + ":" + start.Environment["PATH"];
+        File.Delete(Log);
         return Process.Start(start)!;
+    }
+
+    [Fact]
+    public void AlwstartEndsVideoPaintAndExplorerThenStartsExplorerAndLogsBoth()
+    {
+        using Process videoPaint = StartNamed("VideoPaint.exe"), explorer = StartNamed("explorer.exe");
+        try
+        {
+            using Process app = StartApp("alwstart");
+            Assert.True(app.WaitForExit(60000), "VDPTCloser did not end by itself");
+            Assert.True(videoPaint.WaitForExit(5000), "VideoPaint.exe still runs");
+            Assert.True(explorer.WaitForExit(5000), "explorer.exe still runs");
+            Assert.Equal(new[] { "VDPTCloser已关闭展台", "VDPTCloser已启动exploer" }, File.ReadAllLines(Log));
+            Assert.Contains("explorer started", app.StandardOutput.ReadToEnd());
+        }
+        finally
+        {
+            videoPaint.Kill();
+            explorer.Kill();
+        }
     }
 
     [Theory]
@@ -38,6 +61,7 @@ public class JobTests
             using Process app = StartApp(args);
             Assert.True(app.WaitForExit(30000), "VDPTCloser did not end by itself");
             Assert.False(videoPaint.HasExited);
+            Assert.False(File.Exists(Log));
         }
         finally
         {

@@ -19,16 +19,14 @@ namespace VDPTCloser
                 Timer1.Enabled = false;
                 object shell = Microsoft.VisualBasic.Interaction.CreateObject("wscript.shell", "");
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(shell, null, "run", new object[] { "cmd.exe /c taskkill -f -im VideoPaint.exe" }, null, null, null, true);
-                string closedMessage = "已关闭展台";
-                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\eventlogsmgr.exe", System.Windows.Forms.Application.ProductName + closedMessage);
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\eventlogsmgr.exe", System.Windows.Forms.Application.ProductName + "已关闭展台");
                 object explorerShell = Microsoft.VisualBasic.Interaction.CreateObject("wscript.shell", "");
                 Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateCall(explorerShell, null, "run", new object[] { "cmd.exe /c taskkill -f -im explorer.exe" }, null, null, null, true);
                 // Wait before starting the shell again so the killed explorer has time to exit.
                 // These sleeps block the UI thread.
                 System.Threading.Thread.Sleep(2000);
                 System.Diagnostics.Process.Start("explorer");
-                string startedMessage = "已启动exploer";
-                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\eventlogsmgr.exe", System.Windows.Forms.Application.ProductName + startedMessage);
+                System.Diagnostics.Process.Start(System.Windows.Forms.Application.StartupPath + "\\eventlogsmgr.exe", System.Windows.Forms.Application.ProductName + "已启动exploer");
                 System.Threading.Thread.Sleep(1000);
                 Hide();
                 System.Threading.Thread.Sleep(5000);
